@@ -1,0 +1,22 @@
+using System;
+using System.IO;
+using System.Text.RegularExpressions;
+using Xunit;
+
+public class AdManagerTests
+{
+    static string Run(params string[] args)
+    {
+        var log = new StringWriter();
+        Console.SetOut(log);
+        Program.Main(args);
+        return log.ToString();
+    }
+
+    [Fact]
+    public void ReloadedSceneGetsOneRewardPerLoadedVideo()
+    {
+        Run();
+        Assert.Single(Regex.Matches(Run("Init", "ShowRewardBasedAd", "ShowRewardBasedAd"), "OnRewardEnded"));
+    }
+}

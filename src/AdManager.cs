@@ -31,6 +31,7 @@ public class AdManager : MonoBehaviour
     public void Init()
     {
         LoadRewardBasedAd();
+        RequestInterstitial();
     }
 
     private void LoadRewardBasedAd()

@@ -19,4 +19,11 @@ public class AdManagerTests
         Run();
         Assert.Single(Regex.Matches(Run("Init", "ShowRewardBasedAd", "ShowRewardBasedAd"), "OnRewardEnded"));
     }
+
+    [Fact]
+    public void InterstitialShowsOnlyAfterInit()
+    {
+        Assert.DoesNotContain("SHOULD BE SHOWING!", Run("ShowIntersitial"));
+        Assert.Contains("SHOULD BE SHOWING!", Run("Init", "ShowIntersitial"));
+    }
 }

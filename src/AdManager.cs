@@ -37,16 +37,16 @@ public class AdManager : MonoBehaviour
     private void LoadRewardBasedAd()
     {
         string adUnitId = "YOUR_REWARDED_AD_UNIT_ID";
-        AdRequest requestVar = new AdRequest.Builder().Build();
-        rewardBasedVideo.LoadAd(requestVar, adUnitId);
+        AdRequest request = new AdRequest.Builder().Build();
+        rewardBasedVideo.LoadAd(request, adUnitId);
     }
 
     private void RequestInterstitial()
     {
         string adUnitId = "ca-app-pub-3940256099942544/1033173712";
         this.interstitialAd = new InterstitialAd(adUnitId);
-        AdRequest requestVar = new AdRequest.Builder().Build();
-        this.interstitialAd.LoadAd(requestVar);
+        AdRequest request = new AdRequest.Builder().Build();
+        this.interstitialAd.LoadAd(request);
     }
 
     public void ShowRewardBasedAd()
